@@ -6,6 +6,8 @@ using System.Drawing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDock;
 using System.Drawing.Drawing2D;
+using System.IO;
+using System.Reflection;
 using System.Diagnostics;
 using System.Threading;
 using System.Windows.Forms;
@@ -13,6 +15,11 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using MSFS = Microsoft.SqlServer.Management.Smo;
 using Microsoft.SqlServer.Management.Smo;
 using System.Data.SqlClient;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinExplorerBar;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabbedMdi;
+using MSDBT.MSDBTLibrary.Controls;
 
 namespace App
 {
@@ -31,6 +38,26 @@ namespace App
 		internal global::System.Windows.Forms.Label CopyrightLabel;
 
 		internal global::System.Windows.Forms.Label DescriptionLabel;
+
+		internal AboutForm()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			Assembly assembly = typeof(AboutForm).Assembly;
+			this.Components = new Container();
+			Program.Stack(this,
+				this.LogoPictureBox = new PictureBox { Size = new Size(64, 64) },
+				this.NameLabel = new Label { AutoSize = true, Text = assembly.GetCustomAttribute<AssemblyProductAttribute>()?.Product },
+				this.VersionLabel = new Label { AutoSize = true, Text = "Version " + assembly.GetName().Version },
+				this.CopyrightLabel = new Label { AutoSize = true, Text = assembly.GetCustomAttribute<AssemblyCopyrightAttribute>()?.Copyright },
+				this.DescriptionLabel = new Label { AutoSize = true, Text = assembly.GetCustomAttribute<AssemblyDescriptionAttribute>()?.Description },
+				this.OkButton = new Button { Text = "OK", DialogResult = DialogResult.OK });
+			this.AcceptButton = this.OkButton;
+			this.Text = "About";
+		}
 	}
 }
 
@@ -151,6 +178,37 @@ namespace App
 		internal string SelectedTable;
 
 		internal bool IsExporting;
+
+		internal GridExportForm()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.Components = new Container();
+			this.Disposed += (sender, e) => this.Components.Dispose();
+			this.Components.Add(this.ExcelExporter = new UltraGridExcelExporter());
+			this.Components.Add(this.DockManager = new UltraDockManager());
+			this.Components.Add(this.SaveDialog = new SaveFileDialog());
+			this.GridContextMenu = new ContextMenuStrip(this.Components);
+			this.GridContextMenu.Items.AddRange(new ToolStripItem[]
+			{
+				this.ExportToExcelMenuItem = new ToolStripMenuItem("&Export to Excel..."),
+				this.SaveAsMenuItem = new ToolStripMenuItem("Save &As..."),
+				this.PrintMenuItem = new ToolStripMenuItem("&Print..."),
+				this.ColumnsMenuItem = new ToolStripMenuItem("&Columns"),
+				this.FilterMenuItem = new ToolStripMenuItem("&Filter"),
+				this.SortMenuItem = new ToolStripMenuItem("&Sort"),
+				this.RefreshMenuItem = new ToolStripMenuItem("&Refresh")
+			});
+			this.StatusBar = new StatusStrip();
+			this.StatusBar.Items.AddRange(new ToolStripItem[] { this.StatusLabel = new ToolStripStatusLabel("Ready"), this.RowCountLabel = new ToolStripStatusLabel() });
+			this.Controls.Add(this.DataGrid = new UltraGrid { Dock = DockStyle.Fill, ContextMenuStrip = this.GridContextMenu });
+			this.Controls.Add(this.StatusBar);
+			this.Controls.AddRange(Program.DockAreas(out this.AutoHidePanel, out this.LeftTabArea, out this.RightTabArea, out this.TopTabArea, out this.BottomTabArea));
+			this.ClientSize = new Size(600, 400);
+		}
 	}
 }
 
@@ -317,6 +375,79 @@ namespace App
 		internal bool IsValidated;
 
 		internal string LastError;
+
+		internal ImportWizard()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.Components = new Container();
+			this.Disposed += (sender, e) => this.Components.Dispose();
+			this.Components.Add(this.ProgressTimer = new global::System.Timers.Timer());
+			this.Components.Add(this.SourceFileDialog = new OpenFileDialog());
+			this.Components.Add(this.FolderDialog = new FolderBrowserDialog());
+			this.ConnectPage = Program.Stack(new WizardPage { Dock = DockStyle.Fill },
+				this.ServerLabel = new Label { Text = "Server:" },
+				this.ServerComboBox = new ComboBox(),
+				this.DatabaseLabel = new Label { Text = "Database", AutoSize = true },
+				this.DatabaseNameLabel = new Label { Text = "Name:" },
+				this.DatabaseComboBox = new ComboBox(),
+				this.SqlAuthRadioButton = new RadioButton { Text = "SQL Server authentication", AutoSize = true },
+				this.WindowsAuthRadioButton = new RadioButton { Text = "Windows authentication", AutoSize = true },
+				this.UseWindowsAuthCheckBox = new CheckBox { Text = "Use Windows authentication", AutoSize = true },
+				this.UserLabel = new Label { Text = "User:" },
+				this.UserTextBox = new TextBox(),
+				this.PasswordLabel = new Label { Text = "Password:" },
+				this.PasswordTextBox = new TextBox { UseSystemPasswordChar = true },
+				this.RememberPasswordCheckBox = new CheckBox { Text = "Remember password", AutoSize = true },
+				Program.Stack(new Panel(),
+					this.FileSourceRadioButton = new RadioButton { Text = "Import from a file", AutoSize = true },
+					this.ServerSourceRadioButton = new RadioButton { Text = "Import from a server", AutoSize = true }));
+			this.MappingPage = Program.Stack(new WizardPage { Dock = DockStyle.Fill, Visible = false },
+				this.TableLabel = new Label { Text = "Table:" },
+				this.TableTextBox = new TextBox(),
+				this.BrowseButton = new Button { Text = "Browse..." },
+				this.ExistingTableRadioButton = new RadioButton { Text = "Existing table", AutoSize = true },
+				this.NewTableRadioButton = new RadioButton { Text = "New table", AutoSize = true },
+				this.NewTableLabel = new Label { Text = "New table:" },
+				this.NewTableTextBox = new TextBox(),
+				this.SheetLabel = new Label { Text = "Sheet:" },
+				this.SheetComboBox = new ComboBox(),
+				this.ColumnComboBox = new ComboBox(),
+				this.RefreshButton = new Button { Text = "Refresh" },
+				this.HeaderRowCheckBox = new CheckBox { Text = "First row holds the column names", AutoSize = true },
+				this.KeyColumnComboBox = new ComboBox(),
+				this.OverwriteCheckBox = new CheckBox { Text = "Overwrite existing rows", AutoSize = true },
+				this.ValidateCheckBox = new CheckBox { Text = "Validate", AutoSize = true },
+				this.ResultLabel = new Label { AutoSize = true });
+			this.WizardHost = new WizardControl { Width = Math.Max(this.ConnectPage.Width, this.MappingPage.Width), Height = Math.Max(this.ConnectPage.Height, this.MappingPage.Height) };
+			this.WizardHost.Controls.AddRange(new Control[] { this.ConnectPage, this.MappingPage });
+			Program.Stack(this,
+				this.WizardHost,
+				this.StepLabel = new Label { Text = "Step 1 of 2", AutoSize = true },
+				this.NextButton = new Button { Text = "Next >" },
+				this.CancelButton = new Button { Text = "Cancel" });
+			this.NextButton.Click += this.NextButton_Click;
+			this.CancelButton.Click += this.CancelButton_Click;
+			base.CancelButton = this.CancelButton;
+			this.Text = "Import Wizard";
+		}
+
+		private void NextButton_Click(object sender, EventArgs e)
+		{
+			this.ConnectPage.Visible = false;
+			this.MappingPage.Visible = true;
+			this.StepLabel.Text = "Step 2 of 2";
+			this.NextButton.Enabled = false;
+		}
+
+		private void CancelButton_Click(object sender, EventArgs e)
+		{
+			this.IsCancelled = true;
+			this.Close();
+		}
 	}
 
 	public class ProjectExplorerForm : global::System.Windows.Forms.Form
@@ -420,6 +551,86 @@ namespace App
 		internal global::System.Windows.Forms.ToolStripMenuItem LayoutMenuItem;
 
 		internal global::System.Windows.Forms.ToolStripMenuItem HelpMenuItem;
+
+		internal ProjectExplorerForm()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.Components = new Container();
+			this.Disposed += (sender, e) => this.Components.Dispose();
+			this.Components.Add(this.DockManager = new UltraDockManager());
+			this.Components.Add(this.SaveDialog = new SaveFileDialog());
+			this.Components.Add(this.ExcelExporter = new UltraGridExcelExporter());
+			this.IconList = new ImageList(this.Components);
+			this.TreeContextMenu = new ContextMenuStrip(this.Components);
+			this.TreeContextMenu.Items.AddRange(new ToolStripItem[]
+			{
+				this.NewItemMenuItem = new ToolStripMenuItem("&New Item...", null, this.NewItemMenuItem_Click),
+				this.OpenItemMenuItem = new ToolStripMenuItem("&Open Item...", null, this.OpenItemMenuItem_Click),
+				this.ExpandMenuItem = new ToolStripMenuItem("&Expand"),
+				this.CollapseMenuItem = new ToolStripMenuItem("&Collapse"),
+				this.RefreshTreeMenuItem = new ToolStripMenuItem("&Refresh")
+			});
+			this.GridContextMenu = new ContextMenuStrip(this.Components);
+			this.GridContextMenu.Items.AddRange(new ToolStripItem[]
+			{
+				this.CopyMenuItem = new ToolStripMenuItem("&Copy"),
+				this.PasteMenuItem = new ToolStripMenuItem("&Paste"),
+				this.DeleteMenuItem = new ToolStripMenuItem("&Delete"),
+				this.RenameMenuItem = new ToolStripMenuItem("Re&name"),
+				this.PropertiesMenuItem = new ToolStripMenuItem("P&roperties")
+			});
+			this.TabContextMenu = new ContextMenuStrip(this.Components);
+			this.TabContextMenu.Items.AddRange(new ToolStripItem[]
+			{
+				this.CloseTabMenuItem = new ToolStripMenuItem("&Close Tab"),
+				this.CloseAllTabsMenuItem = new ToolStripMenuItem("Close &All Tabs"),
+				this.MoveLeftMenuItem = new ToolStripMenuItem("Move &Left"),
+				this.MoveRightMenuItem = new ToolStripMenuItem("Move &Right"),
+				this.ViewMenuItem = new ToolStripMenuItem("&View"),
+				this.ThemeMenuItem = new ToolStripMenuItem("&Theme"),
+				this.LayoutMenuItem = new ToolStripMenuItem("La&yout"),
+				this.HelpMenuItem = new ToolStripMenuItem("&Help")
+			});
+			this.ExplorerBar = new UltraExplorerBar { Dock = DockStyle.Fill, ContextMenuStrip = this.TreeContextMenu };
+			this.ExplorerWindow = new DockableWindow { Dock = DockStyle.Fill, Text = "Explorer" };
+			this.ExplorerWindow.Controls.Add(this.ExplorerBar);
+			this.DockingArea = new WindowDockingArea { Dock = DockStyle.Fill };
+			this.DockingArea.Controls.Add(this.ExplorerWindow);
+			this.MainSplitter = new SplitContainer { Dock = DockStyle.Fill };
+			this.MainSplitter.Panel1.Controls.Add(this.DockingArea);
+			this.MainSplitter.Panel2.Controls.Add(this.DataGrid = new UltraGrid { Dock = DockStyle.Fill, ContextMenuStrip = this.GridContextMenu });
+			this.MainSplitter.Panel2.Controls.Add(this.SearchEditor = new UltraTextEditor { Dock = DockStyle.Top });
+			this.StatusBar = new StatusStrip();
+			this.StatusBar.Items.AddRange(new ToolStripItem[] { this.StatusLabel = new ToolStripStatusLabel("Ready"), this.PositionLabel = new ToolStripStatusLabel() });
+			this.Controls.Add(this.MainSplitter);
+			this.Controls.Add(this.StatusBar);
+			this.Controls.AddRange(Program.DockAreas(out this.AutoHidePanel, out this.LeftTabArea, out this.RightTabArea, out this.TopTabArea, out this.BottomTabArea));
+			this.ContextMenuStrip = this.TabContextMenu;
+			this.ClientSize = new Size(600, 400);
+		}
+
+		private void NewItemMenuItem_Click(object sender, EventArgs e)
+		{
+			using (QueryDialog dialog = new QueryDialog())
+			{
+				dialog.ShowDialog(this);
+			}
+		}
+
+		private void OpenItemMenuItem_Click(object sender, EventArgs e)
+		{
+			using (TableSelectDialog dialog = new TableSelectDialog())
+			{
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+				{
+					new GridExportForm { MdiParent = this.MdiParent, SelectedTable = dialog.TableComboBox.Text, Text = dialog.TableComboBox.Text }.Show();
+				}
+			}
+		}
 	}
 
 	public class MdiMainForm : global::System.Windows.Forms.Form
@@ -503,6 +714,157 @@ namespace App
 		internal global::System.Windows.Forms.ToolStripMenuItem OptionsMenuItem;
 
 		internal global::System.Windows.Forms.HelpProvider ContextHelp;
+
+		internal MdiMainForm()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.Components = new Container();
+			this.Disposed += (sender, e) => this.Components.Dispose();
+			this.Components.Add(this.TabbedMdiManager = new UltraTabbedMdiManager());
+			this.Components.Add(this.DockManager = new UltraDockManager());
+			this.Components.Add(this.OpenDialog = new OpenFileDialog());
+			this.Components.Add(this.ContextHelp = new HelpProvider());
+			this.MainMenu = new MenuStrip();
+			this.MainMenu.Items.AddRange(new ToolStripItem[]
+			{
+				this.FileMenuItem = new ToolStripMenuItem("&File", null,
+					this.NewMenuItem = new ToolStripMenuItem("&New...", null, this.NewMenuItem_Click),
+					this.OpenMenuItem = new ToolStripMenuItem("&Open...", null, this.OpenMenuItem_Click),
+					this.SaveMenuItem = new ToolStripMenuItem("&Save"),
+					this.SaveAsMenuItem = new ToolStripMenuItem("Save &As..."),
+					this.PrintMenuItem = new ToolStripMenuItem("&Print..."),
+					this.MenuSeparator = new ToolStripSeparator(),
+					this.ExitMenuItem = new ToolStripMenuItem("E&xit", null, this.ExitMenuItem_Click)),
+				this.EditMenuItem = new ToolStripMenuItem("&Edit", null,
+					this.CutMenuItem = new ToolStripMenuItem("Cu&t", null, this.CutMenuItem_Click),
+					this.CopyMenuItem = new ToolStripMenuItem("&Copy", null, this.CopyMenuItem_Click),
+					this.PasteMenuItem = new ToolStripMenuItem("&Paste", null, this.PasteMenuItem_Click)),
+				this.ViewMenuItem = new ToolStripMenuItem("&View"),
+				this.ToolsMenuItem = new ToolStripMenuItem("&Tools", null,
+					this.OptionsMenuItem = new ToolStripMenuItem("&Options...", null, this.OptionsMenuItem_Click)),
+				this.WindowMenuItem = new ToolStripMenuItem("&Window", null,
+					this.CascadeMenuItem = new ToolStripMenuItem("&Cascade", null, this.CascadeMenuItem_Click),
+					this.TileMenuItem = new ToolStripMenuItem("&Tile", null, this.TileMenuItem_Click),
+					this.CloseWindowMenuItem = new ToolStripMenuItem("C&lose Window", null, this.CloseWindowMenuItem_Click),
+					this.CloseAllMenuItem = new ToolStripMenuItem("Close &All", null, this.CloseAllMenuItem_Click),
+					this.NextWindowMenuItem = new ToolStripMenuItem("&Next Window", null, this.NextWindowMenuItem_Click)),
+				this.HelpMenuItem = new ToolStripMenuItem("&Help", null,
+					this.AboutMenuItem = new ToolStripMenuItem("&About...", null, this.AboutMenuItem_Click))
+			});
+			this.Controls.Add(this.MainMenu);
+			this.Controls.AddRange(Program.DockAreas(out this.AutoHidePanel, out this.LeftTabArea, out this.RightTabArea, out this.TopTabArea, out this.BottomTabArea));
+			this.MainMenuStrip = this.MainMenu;
+			this.IsMdiContainer = true;
+			this.ClientSize = new Size(800, 600);
+			this.Load += this.MdiMainForm_Load;
+		}
+
+		private void MdiMainForm_Load(object sender, EventArgs e)
+		{
+			this.Text = string.Format("{0} - {1} - {2}", Application.ProductName, this.ServerName, this.UserName);
+		}
+
+		private void NewMenuItem_Click(object sender, EventArgs e)
+		{
+			using (ImportWizard wizard = new ImportWizard())
+			{
+				wizard.ShowDialog(this);
+			}
+		}
+
+		private void OpenMenuItem_Click(object sender, EventArgs e)
+		{
+			if (this.OpenDialog.ShowDialog(this) == DialogResult.OK)
+			{
+				new ProjectExplorerForm { MdiParent = this, ProjectPath = this.OpenDialog.FileName, Text = Path.GetFileName(this.OpenDialog.FileName) }.Show();
+			}
+		}
+
+		private void ExitMenuItem_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+
+		/// <summary>
+		/// The text box that has the focus in the active child window, looked for through the
+		/// containers that hold it, or null.
+		/// </summary>
+		private TextBoxBase FocusedTextBox()
+		{
+			Control control = this.ActiveMdiChild;
+			while (control is ContainerControl)
+			{
+				control = ((ContainerControl)control).ActiveControl;
+			}
+			return control as TextBoxBase;
+		}
+
+		private void CutMenuItem_Click(object sender, EventArgs e)
+		{
+			this.FocusedTextBox()?.Cut();
+		}
+
+		private void CopyMenuItem_Click(object sender, EventArgs e)
+		{
+			this.FocusedTextBox()?.Copy();
+		}
+
+		private void PasteMenuItem_Click(object sender, EventArgs e)
+		{
+			this.FocusedTextBox()?.Paste();
+		}
+
+		private void OptionsMenuItem_Click(object sender, EventArgs e)
+		{
+			using (ProxyDialog dialog = new ProxyDialog())
+			{
+				dialog.ShowDialog(this);
+			}
+		}
+
+		private void CascadeMenuItem_Click(object sender, EventArgs e)
+		{
+			this.LayoutMdi(MdiLayout.Cascade);
+		}
+
+		private void TileMenuItem_Click(object sender, EventArgs e)
+		{
+			this.LayoutMdi(MdiLayout.TileHorizontal);
+		}
+
+		private void CloseWindowMenuItem_Click(object sender, EventArgs e)
+		{
+			this.ActiveMdiChild?.Close();
+		}
+
+		private void CloseAllMenuItem_Click(object sender, EventArgs e)
+		{
+			foreach (Form child in this.MdiChildren)
+			{
+				child.Close();
+			}
+		}
+
+		private void NextWindowMenuItem_Click(object sender, EventArgs e)
+		{
+			Form[] children = this.MdiChildren;
+			if (children.Length > 0)
+			{
+				children[(Array.IndexOf(children, this.ActiveMdiChild) + 1) % children.Length].Activate();
+			}
+		}
+
+		private void AboutMenuItem_Click(object sender, EventArgs e)
+		{
+			using (AboutForm about = new AboutForm())
+			{
+				about.ShowDialog(this);
+			}
+		}
 	}
 
 	public class ProxyDialog : global::System.Windows.Forms.Form
@@ -522,6 +884,26 @@ namespace App
 		internal global::System.Windows.Forms.TextBox PortTextBox;
 
 		internal global::System.Windows.Forms.Label PortLabel;
+
+		internal ProxyDialog()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.Components = new Container();
+			Program.Stack(this,
+				this.UseProxyCheckBox = new CheckBox { Text = "Use a proxy server", AutoSize = true },
+				this.HostLabel = new Label { Text = "Host:" },
+				this.HostTextBox = new TextBox(),
+				this.BrowseButton = new Button { Text = "Browse..." },
+				this.PortLabel = new Label { Text = "Port:" },
+				this.PortTextBox = new TextBox(),
+				this.OkButton = new Button { Text = "OK", DialogResult = DialogResult.OK });
+			this.AcceptButton = this.OkButton;
+			this.Text = "Options";
+		}
 	}
 
 	public class TableSelectDialog : global::System.Windows.Forms.Form
@@ -541,6 +923,27 @@ namespace App
 		internal global::System.Windows.Forms.Label FilterLabel;
 
 		internal global::Infragistics.Win.UltraWinGrid.UltraGrid PreviewGrid;
+
+		internal TableSelectDialog()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.Components = new Container();
+			Program.Stack(this,
+				this.TableLabel = new Label { Text = "Table:" },
+				this.TableComboBox = new ComboBox(),
+				this.FilterLabel = new Label { Text = "Filter:" },
+				this.FilterTextBox = new TextBox(),
+				this.PreviewGrid = new UltraGrid { Size = new Size(320, 150) },
+				this.OkButton = new Button { Text = "OK", DialogResult = DialogResult.OK },
+				this.CancelButton = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel });
+			this.AcceptButton = this.OkButton;
+			base.CancelButton = this.CancelButton;
+			this.Text = "Open Table";
+		}
 	}
 
 	public class QueryDialog : global::System.Windows.Forms.Form
@@ -562,6 +965,33 @@ namespace App
 		internal global::System.Windows.Forms.Label ParameterLabel;
 
 		internal string QueryText;
+
+		internal QueryDialog()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.Components = new Container();
+			Program.Stack(this,
+				this.QueryLabel = new Label { Text = "Query:" },
+				this.QueryTextBox = new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, Size = new Size(320, 120) },
+				this.ParameterLabel = new Label { Text = "Parameters:" },
+				this.ParameterTextBox = new TextBox { Width = 320 },
+				this.ShowResultsCheckBox = new CheckBox { Text = "Show results", AutoSize = true },
+				this.OkButton = new Button { Text = "OK", DialogResult = DialogResult.OK },
+				this.CancelButton = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel });
+			this.OkButton.Click += this.OkButton_Click;
+			this.AcceptButton = this.OkButton;
+			base.CancelButton = this.CancelButton;
+			this.Text = "New Query";
+		}
+
+		private void OkButton_Click(object sender, EventArgs e)
+		{
+			this.QueryText = this.QueryTextBox.Text;
+		}
 	}
 
 	public class LoginDialog : global::System.Windows.Forms.Form
@@ -583,6 +1013,28 @@ namespace App
 		internal global::System.Windows.Forms.Label ServerLabel;
 
 		internal global::System.Windows.Forms.TextBox ServerTextBox;
+
+		internal LoginDialog()
+		{
+			this.InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.Components = new Container();
+			Program.Stack(this,
+				this.ServerLabel = new Label { Text = "Server:" },
+				this.ServerTextBox = new TextBox(),
+				this.UserLabel = new Label { Text = "User:" },
+				this.UserTextBox = new TextBox(),
+				this.PasswordLabel = new Label { Text = "Password:" },
+				this.PasswordTextBox = new TextBox { UseSystemPasswordChar = true },
+				this.OkButton = new Button { Text = "OK", DialogResult = DialogResult.OK },
+				this.CancelButton = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel });
+			this.AcceptButton = this.OkButton;
+			base.CancelButton = this.CancelButton;
+			this.Text = "Log In";
+		}
 	}
 
 	/// <summary>
